@@ -17,18 +17,18 @@ public partial class admin_services : System.Web.UI.Page
     }
     protected void Button1_Click1(object sender, EventArgs e)
     {
-        Response.Redirect("dataentry.aspx");
+        Response.Redirect("HOME_DATA_ENTRY.aspx");
     }
     protected void Button2_Click1(object sender, EventArgs e)
     {
-        Response.Redirect("cordinator.aspx");
+        Response.Redirect("Add_cordinator.aspx");
     }
     protected void Button3_Click(object sender, EventArgs e)
     {
-        Response.Redirect("investigator.aspx");
+        Response.Redirect("view_investigator1.aspx");
     }
     protected void Button4_Click(object sender, EventArgs e)
     {
-        Response.Redirect("status.aspx");
+        Response.Redirect("view_coordinator1.aspx");
     }
 }
