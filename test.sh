@@ -25,7 +25,7 @@ post TextBox1=admin TextBox2=admin Button1=Login
 t sign-in '[[ $L = */admin_services.aspx ]]'
 for b in 1:HOME_DATA_ENTRY 2:Add_cordinator 3:view_investigator1 4:view_coordinator1; do
   go $U/admin_services.aspx; post Button${b%:*}=x
-  t "menu button ${b%:*}" '[[ $L = */${b#*:}.aspx ]] && has "<h1>"'
+  t "menu button ${b%:*}" '[[ $L = */${b#*:}.aspx ]] && ! has Exception'
 done
 
 go $U/Add_cordinator.aspx
@@ -40,9 +40,10 @@ t 'delete coordinator' '! has amy && has bob'
 for i in {1..11}; do sql "insert into investigetor1 values(null, $i, $((i+100)), '9:00', '10:00', 'Pending', 'r$i')"; done
 go $U/view_investigator1.aspx; a=$(grep -c '>Edit<' $D/p); grid 'Page$2'
 t 'records ten a page' '((a == 10)) && has "<td>11</td><td>11</td><td>111</td>" && ! has "<td>r1</td>"'
-grid 'Page$1'; grid 'Edit$1'; grid 'Cancel$1'; grid 'Edit$1'
+grid 'Page$1'; grid 'Edit$1'; grid 'Cancel$1'; c=$(grep -c TextBox $D/p); grid 'Edit$1'
+s=$(grep -c 'selected" value="\(2\|102\|Pending\)"\|value="r2"' $D/p)
 post '__EVENTTARGET=GridView1$ctl03$ctl00' DropDownList4=7 DropDownList5=103 TextBox4=8:00 TextBox5=12:30 DropDownList6=Completed 'TextBox6=all done'
-t 'edit record' '[[ $(sql "select * from investigetor1 where in_sr_no<4") = "1|1|101|9:00|10:00|Pending|r1
+t 'edit record' '((!c && s == 4)) && [[ $(sql "select * from investigetor1 where in_sr_no<4") = "1|1|101|9:00|10:00|Pending|r1
 2|7|103|8:00|12:30|Completed|all done
 3|3|103|9:00|10:00|Pending|r3" ]]'
 grid 'Delete$2'
