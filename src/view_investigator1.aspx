@@ -8,12 +8,12 @@
 <asp:TemplateField HeaderText="Investigator">
 <ItemTemplate><%# Eval("in_invest_id") %></ItemTemplate>
 <EditItemTemplate><asp:DropDownList ID="DropDownList4" runat="server" DataTextField="in_invest_id" SelectedValue='<%# Bind("in_invest_id") %>'
- DataSource='<%# new dal().investigetor1.DefaultView.ToTable(true, "in_invest_id") %>'/></EditItemTemplate>
+ DataSource='<%# ((System.Data.DataTable)GridView1.DataSource).DefaultView.ToTable(true, "in_invest_id") %>'/></EditItemTemplate>
 </asp:TemplateField>
 <asp:TemplateField HeaderText="Complaint">
 <ItemTemplate><%# Eval("in_complaint_id") %></ItemTemplate>
 <EditItemTemplate><asp:DropDownList ID="DropDownList5" runat="server" DataTextField="in_complaint_id" SelectedValue='<%# Bind("in_complaint_id") %>'
- DataSource='<%# new dal().investigetor1.DefaultView.ToTable(true, "in_complaint_id") %>'/></EditItemTemplate>
+ DataSource='<%# ((System.Data.DataTable)GridView1.DataSource).DefaultView.ToTable(true, "in_complaint_id") %>'/></EditItemTemplate>
 </asp:TemplateField>
 <asp:TemplateField HeaderText="Start">
 <ItemTemplate><%# Eval("start_time") %></ItemTemplate>
