@@ -44,12 +44,12 @@ public partial class admin_view_investigator1 : System.Web.UI.Page
         TextBox rr = (TextBox)GridView1.Rows[e.RowIndex].FindControl("TextBox6");
 
         db.in_sr_no = srno;
-        db.in_invest_id += Convert.ToInt32(c.SelectedItem.Text);
-        db.in_complaint_id +=Convert.ToInt32(n.SelectedItem.Text);
+        db.in_invest_id = Convert.ToInt32(c.SelectedItem.Text);
+        db.in_complaint_id = Convert.ToInt32(n.SelectedItem.Text);
        
         db.start_time = s.Text;
         db.end_time =t.Text;
-        db.in_status += st.SelectedItem.Text;
+        db.in_status = st.SelectedItem.Text;
         db.in_remarks = rr.Text;
 
         db.update_investigetor1(db);
