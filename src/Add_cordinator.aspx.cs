@@ -50,7 +50,7 @@ public partial class admin_Add_cordinator : System.Web.UI.Page
         db.COORDI_ID = id;
         db.COORDI_NAME = n.Text;
         db.CO_PWD = p.Text;
-        db.update_coori1(db);
+        db.update_coordi1(db);
         GridView1.EditIndex = -1;
         fillgrid();
     }

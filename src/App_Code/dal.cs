@@ -19,7 +19,7 @@ public class dal
     {
         run("insert into coordinator(COORDI_NAME, CO_PWD) values(@0, @1)", d.COORDI_NAME, d.CO_PWD);
     }
-    public void update_coori1(dal d)
+    public void update_coordi1(dal d)
     {
         run("update coordinator set COORDI_NAME = @0, CO_PWD = @1 where COORDI_ID = @2", d.COORDI_NAME, d.CO_PWD, d.COORDI_ID);
     }
