@@ -37,16 +37,16 @@ t 'edit coordinator' '((e)) && has "<td>amy</td><td>pw9</td>" && has "<td>bob</t
 grid 'Delete$0'
 t 'delete coordinator' '! has amy && has bob'
 
-for i in {1..11}; do sql "insert into investigetor1 values(null, $i, $((i+100)), '9:00', '10:00', 'Pending', 'r$i')"; done
+for i in {1..11}; do sql "insert into investigator1 values(null, $i, $((i+100)), '9:00', '10:00', 'Pending', 'r$i')"; done
 go $U/view_investigator1.aspx; a=$(grep -c '>Edit<' $D/p); grid 'Page$2'
 t 'records ten a page' '((a == 10)) && has "<td>11</td><td>11</td><td>111</td>" && ! has "<td>r1</td>"'
 grid 'Page$1'; grid 'Edit$1'; grid 'Cancel$1'; c=$(grep -c TextBox $D/p); grid 'Edit$1'
 s=$(grep -c 'selected" value="\(2\|102\|Pending\)"\|value="r2"' $D/p)
 post '__EVENTTARGET=GridView1$ctl03$ctl00' DropDownList4=7 DropDownList5=103 TextBox4=8:00 TextBox5=12:30 DropDownList6=Completed 'TextBox6=all done'
-t 'edit record' '((!c && s == 4)) && [[ $(sql "select * from investigetor1 where in_sr_no<4") = "1|1|101|9:00|10:00|Pending|r1
+t 'edit record' '((!c && s == 4)) && [[ $(sql "select * from investigator1 where in_sr_no<4") = "1|1|101|9:00|10:00|Pending|r1
 2|7|103|8:00|12:30|Completed|all done
 3|3|103|9:00|10:00|Pending|r3" ]]'
 grid 'Delete$2'
-t 'delete record' '! has "<td>r3</td>" && has "<td>r4</td>" && [[ $(sql "select count(*) from investigetor1") = 10 ]]'
+t 'delete record' '! has "<td>r3</td>" && has "<td>r4</td>" && [[ $(sql "select count(*) from investigator1") = 10 ]]'
 
 echo "$P passed, $F failed"; ((F == 0))

@@ -23,7 +23,7 @@ public partial class admin_view_investigator1 : System.Web.UI.Page
     public void fillgrid()
     {
         dal db = new dal();
-        GridView1.DataSource = db.investigetor1;
+        GridView1.DataSource = db.investigator1;
         GridView1.DataBind();
     }
     protected void GridView1_RowEditing(object sender, GridViewEditEventArgs e)
@@ -52,7 +52,7 @@ public partial class admin_view_investigator1 : System.Web.UI.Page
         db.in_status = st.SelectedItem.Text;
         db.in_remarks = rr.Text;
 
-        db.update_investigetor1(db);
+        db.update_investigator1(db);
         GridView1.EditIndex = -1;
         fillgrid();
     }
@@ -61,7 +61,7 @@ public partial class admin_view_investigator1 : System.Web.UI.Page
         dal db = new dal();
         int srno = Convert.ToInt32(GridView1.DataKeys[e.RowIndex].Value);
         db.in_sr_no = srno;
-        db.delete_investigetor1(db);
+        db.delete_investigator1(db);
         
         fillgrid();
     }

@@ -11,9 +11,9 @@ public class dal
     {
         get { return run("select * from coordinator"); }
     }
-    public DataTable investigetor1
+    public DataTable investigator1
     {
-        get { return run("select * from investigetor1"); }
+        get { return run("select * from investigator1"); }
     }
     public void insert_coordi1(dal d)
     {
@@ -27,14 +27,14 @@ public class dal
     {
         run("delete from coordinator where COORDI_ID = @0", d.COORDI_ID);
     }
-    public void update_investigetor1(dal d)
+    public void update_investigator1(dal d)
     {
-        run("update investigetor1 set in_invest_id = @0, in_complaint_id = @1, start_time = @2, end_time = @3, in_status = @4, in_remarks = @5 where in_sr_no = @6",
+        run("update investigator1 set in_invest_id = @0, in_complaint_id = @1, start_time = @2, end_time = @3, in_status = @4, in_remarks = @5 where in_sr_no = @6",
             d.in_invest_id, d.in_complaint_id, d.start_time, d.end_time, d.in_status, d.in_remarks, d.in_sr_no);
     }
-    public void delete_investigetor1(dal d)
+    public void delete_investigator1(dal d)
     {
-        run("delete from investigetor1 where in_sr_no = @0", d.in_sr_no);
+        run("delete from investigator1 where in_sr_no = @0", d.in_sr_no);
     }
 
     // Opens the database, runs sql with the values as @0, @1, ... and closes it; returns the rows it selects.
